@@ -20,7 +20,7 @@ class Program
 		Console.WriteLine("[" + text.Trim(ValleTro.TRIMSTRING.ToCharArray()) + "]");
 		Console.WriteLine(sjis.GetByteCount(text));
 		Console.WriteLine(number.ToString(ValleTro.FMT_DATA_2, inv) + " " + number.ToString(ValleTro.FMT_DATA_COMMA_3, inv) + " " + whole.ToString(ValleTro.FMT_DATA_INT_4, inv));
-		Console.WriteLine((ValleTro.eBIT16)(ushort)whole);
+		Console.WriteLine((ValleTro.eBIT16)whole);
 		Console.WriteLine(now.ToString(ValleTro.FMT_DATETIME_FULL, inv) + " " + now.ToString(ValleTro.FMT_FNAME_DATETIME, inv) + ValleTro.FNAME_EXT_CSV);
 	}
 }
