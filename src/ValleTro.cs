@@ -121,13 +121,13 @@ namespace nsValleTro
 #region "データタイプ"
 
 		// BIT演算
+		/// <summary>
+		/// Every value from BIT_0 up to BIT_15 = 32768 fits in ushort, so the enum cannot take
+		/// another bit beyond BIT_15.
+		/// </summary>
 		[Flags]
 		public enum eBIT16 : ushort			// 16BITデータ
 		{
-			/// <summary>
-			/// Every value from BIT_0 up to BIT_15 = 32768 fits in ushort, so the enum cannot take
-			/// another bit beyond BIT_15.
-			/// </summary>
 			BIT_0	= (1 << 0),
 			BIT_1	= (1 << 1),
 			BIT_2	= (1 << 2),
